@@ -48,13 +48,13 @@ namespace Amozeshgah
             DataTable tbl = new DataTable();
             da.connect();
             tbl = da.select("select * from  Lesson  where L_id=" + this.ID);
-            // Throws when no row has this ID, and Disconnect below is then not reached.
+            da.Disconnect();
+            // Throws when no row has this ID.
             this.Title = tbl.Rows[0]["L_ttile"].ToString();
             this.Vahed = tbl.Rows[0]["L_vahed"].ToString();
             this.Sharyeh = tbl.Rows[0]["L_sharyeh"].ToString();
             this.kind = tbl.Rows[0]["L_kind"].ToString();
             this.Duration = tbl.Rows[0]["L_duration"].ToString();
-            da.Disconnect();
         }
     }
 }

@@ -58,7 +58,6 @@ namespace MyDataAccess
             // Gives null when the query returns no rows, and DBNull.Value when the first cell
             // holds SQL NULL.
             object result = this.Sql_Command.ExecuteScalar();
-            this.Sql_Command.ExecuteNonQuery();
 
             con.Close();
             return result;
