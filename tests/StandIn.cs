@@ -17,7 +17,8 @@ public class StandIn : IDisposable
     {
         server = Process.Start(new ProcessStartInfo("dotnet", $"\"{Root}stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll\" 1433 \"{database}\" \"{Root}001_Amozeshgah/Amozeshgah.sql\"")
             { UseShellExecute = false, RedirectStandardOutput = true });
-        server.StandardOutput.ReadLine();
+        if (server.StandardOutput.ReadLine() == null)
+            throw new InvalidOperationException("the stand-in did not start: is port 1433 taken?");
     }
 
     public static void Insert(int id, string title)

@@ -52,24 +52,43 @@ static class Program
                     byte type = ReadMessage(stream, out byte[] data);
                     var response = new MemoryStream();
                     var w = new BinaryWriter(response);
-                    if (type == 0x12)
-                        w.Write(new byte[] { 0, 0, 21, 0, 6, 1, 0, 27, 0, 1, 2, 0, 28, 0, 1, 4, 0, 29, 0, 1, 0xFF,
-                                             16, 0, 0, 0, 0, 0, 2, 0, 0 });
-                    else if (type == 0x10)
-                        Login(w);
-                    else if (type == 0x01)
+                    try
                     {
-                        int headers = BitConverter.ToInt32(data, 0);
-                        Run(db, w, () => (Encoding.Unicode.GetString(data, headers, data.Length - headers), new List<(string, object)>()));
+                        if (type == 0x12)
+                            w.Write(new byte[] { 0, 0, 21, 0, 6, 1, 0, 27, 0, 1, 2, 0, 28, 0, 1, 4, 0, 29, 0, 1, 0xFF,
+                                                 16, 0, 0, 0, 0, 0, 2, 0, 0 });
+                        else if (type == 0x10)
+                            Login(w);
+                        else if (type == 0x01)
+                        {
+                            int headers = BitConverter.ToInt32(data, 0);
+                            Run(db, w, Encoding.Unicode.GetString(data, headers, data.Length - headers), new List<(string, object)>());
+                        }
+                        else if (type == 0x03)
+                        {
+                            var (sql, parameters) = ReadRpc(data);
+                            Run(db, w, sql, parameters);
+                        }
+                        else
+                            throw new NotSupportedException("TDS message type " + type + " is not served");
                     }
-                    else if (type == 0x03)
-                        Run(db, w, () => ReadRpc(data));
-                    else
-                        Run(db, w, () => throw new NotSupportedException("TDS message type " + type + " is not served"));
+                    catch (Exception e)
+                    {
+                        w.Write((byte)0xAA);
+                        w.Write((ushort)(14 + e.Message.Length * 2));
+                        w.Write(50000);
+                        w.Write((byte)1);
+                        w.Write((byte)16);
+                        w.Write((ushort)e.Message.Length);
+                        w.Write(Encoding.Unicode.GetBytes(e.Message));
+                        w.Write((byte)0);
+                        w.Write((byte)0);
+                        w.Write(0);
+                        Done(w, 2, 0);
+                    }
                     Send(stream, response.ToArray());
                 }
             }
-            catch (EndOfStreamException) { }
             catch (IOException) { }
         }
     }
@@ -168,45 +187,27 @@ static class Program
         return Encoding.Unicode.GetString(text.ToArray());
     }
 
-    static void Run(SqliteConnection db, BinaryWriter w, Func<(string, List<(string, object)>)> read)
+    static void Run(SqliteConnection db, BinaryWriter w, string sql, List<(string, object)> parameters)
     {
-        try
+        using var command = new SqliteCommand(DropN(sql), db);
+        foreach (var (name, value) in parameters)
+            command.Parameters.AddWithValue(name, value ?? DBNull.Value);
+        using var reader = command.ExecuteReader();
+        do
         {
-            var (sql, parameters) = read();
-            using var command = new SqliteCommand(DropN(sql), db);
-            foreach (var (name, value) in parameters)
-                command.Parameters.AddWithValue(name, value ?? DBNull.Value);
-            using var reader = command.ExecuteReader();
-            do
+            if (reader.FieldCount == 0)
+                continue;
+            string[] declared = Enumerable.Range(0, reader.FieldCount).Select(i => reader.GetDataTypeName(i).ToUpperInvariant()).ToArray();
+            var rows = new List<object[]>();
+            while (reader.Read())
             {
-                if (reader.FieldCount == 0)
-                    continue;
-                string[] declared = Enumerable.Range(0, reader.FieldCount).Select(i => reader.GetDataTypeName(i).ToUpperInvariant()).ToArray();
-                var rows = new List<object[]>();
-                while (reader.Read())
-                {
-                    var row = new object[reader.FieldCount];
-                    reader.GetValues(row);
-                    rows.Add(row);
-                }
-                WriteResult(w, reader, declared, rows);
-            } while (reader.NextResult());
-            Done(w, (ushort)(reader.RecordsAffected >= 0 ? 0x10 : 0), Math.Max(reader.RecordsAffected, 0));
-        }
-        catch (Exception e)
-        {
-            w.Write((byte)0xAA);
-            w.Write((ushort)(14 + e.Message.Length * 2));
-            w.Write(50000);
-            w.Write((byte)1);
-            w.Write((byte)16);
-            w.Write((ushort)e.Message.Length);
-            w.Write(Encoding.Unicode.GetBytes(e.Message));
-            w.Write((byte)0);
-            w.Write((byte)0);
-            w.Write(0);
-            Done(w, 2, 0);
-        }
+                var row = new object[reader.FieldCount];
+                reader.GetValues(row);
+                rows.Add(row);
+            }
+            WriteResult(w, reader, declared, rows);
+        } while (reader.NextResult());
+        Done(w, (ushort)(reader.RecordsAffected >= 0 ? 0x10 : 0), Math.Max(reader.RecordsAffected, 0));
     }
 
     static void WriteResult(BinaryWriter w, SqliteDataReader reader, string[] declared, List<object[]> rows)
@@ -256,21 +257,26 @@ static class Program
             for (int i = 0; i < count; i++)
             {
                 object value = row[i];
-                if (types[i] == typeof(long) || types[i] == typeof(double))
+                if (value == DBNull.Value)
+                    w.Write(types[i] == typeof(long) || types[i] == typeof(double) ? new byte[] { 0 } : new byte[] { 0xFF, 0xFF });
+                else if (types[i] == typeof(long))
                 {
-                    w.Write((byte)(value == DBNull.Value ? 0 : types[i] == typeof(double) ? 8 : sizes[i]));
-                    if (value == DBNull.Value) { }
-                    else if (types[i] == typeof(double)) w.Write(Convert.ToDouble(value, CultureInfo.InvariantCulture));
-                    else if (sizes[i] == 4) w.Write(Convert.ToInt32(value, CultureInfo.InvariantCulture));
-                    else w.Write(Convert.ToInt64(value, CultureInfo.InvariantCulture));
+                    w.Write(sizes[i]);
+                    if (sizes[i] == 4)
+                        w.Write(Convert.ToInt32(value, CultureInfo.InvariantCulture));
+                    else
+                        w.Write(Convert.ToInt64(value, CultureInfo.InvariantCulture));
+                }
+                else if (types[i] == typeof(double))
+                {
+                    w.Write((byte)8);
+                    w.Write(Convert.ToDouble(value, CultureInfo.InvariantCulture));
                 }
                 else
                 {
-                    byte[] bytes = value == DBNull.Value ? null : types[i] == typeof(byte[]) ? (byte[])value
-                        : Encoding.Unicode.GetBytes(Convert.ToString(value, CultureInfo.InvariantCulture));
-                    w.Write((ushort)(bytes == null ? 0xFFFF : bytes.Length));
-                    if (bytes != null)
-                        w.Write(bytes);
+                    byte[] bytes = types[i] == typeof(byte[]) ? (byte[])value : Encoding.Unicode.GetBytes(Convert.ToString(value, CultureInfo.InvariantCulture));
+                    w.Write((ushort)bytes.Length);
+                    w.Write(bytes);
                 }
             }
         }
