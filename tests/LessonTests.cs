@@ -6,7 +6,9 @@ public class LessonTests
 {
     static object[] Row(int id)
     {
-        var rows = new cDataAccess(StandIn.ConnectionString).ExecuteQuery("select * from Lesson where L_id=" + id).Tables[0].Rows;
+        cDataAccess data = new cDataAccess(StandIn.ConnectionString);
+        data.Sql_Command.Parameters.AddWithValue("@id", id);
+        var rows = data.ExecuteQuery("select * from Lesson where L_id=@id").Tables[0].Rows;
         return rows.Count == 0 ? null : rows[0].ItemArray;
     }
 
