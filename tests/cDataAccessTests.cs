@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using MyDataAccess;
 using Xunit;
@@ -14,6 +15,8 @@ public class cDataAccessTests
         Assert.Equal("adabiyat", data.ExecuteScalar("select L_ttile, L_vahed from Lesson where L_id=10"));
         Assert.Null(data.ExecuteScalar("select L_ttile from Lesson where L_id=98"));
         Assert.Equal(1, data.ExecuteScalar("insert into Lesson (L_id) values (11); select count(*) from Lesson where L_id=11"));
+        Assert.Throws<SqlException>(() => data.ExecuteScalar("select nothing from Lesson"));
+        Assert.Equal(ConnectionState.Closed, data.Sql_Command.Connection.State);
     }
 
     [Fact]
@@ -33,6 +36,8 @@ public class cDataAccessTests
         cDataAccess data = new cDataAccess(StandIn.ConnectionString);
         data.Execute("update Lesson set L_kind=N'amali' where L_id=30");
         Assert.Equal("amali", data.ExecuteScalar("select L_kind from Lesson where L_id=30"));
+        Assert.Throws<SqlException>(() => data.Execute("update Lesson set nothing=1"));
+        Assert.Equal(ConnectionState.Closed, data.Sql_Command.Connection.State);
     }
 
     [Fact]
@@ -40,6 +45,8 @@ public class cDataAccessTests
     {
         Assert.True(new cDataAccess(StandIn.ConnectionString).ExecuteNonQuery("insert into Lesson (L_id) values (40)"));
         Assert.False(new cDataAccess("Data Source=127.0.0.1,1;User ID=a;Password=b;Connect Timeout=2").ExecuteNonQuery("insert into Lesson (L_id) values (41)"));
-        Assert.Throws<SqlException>(() => new cDataAccess(StandIn.ConnectionString).ExecuteNonQuery("insert into Lesson (L_id) values (40)"));
+        cDataAccess data = new cDataAccess(StandIn.ConnectionString);
+        Assert.Throws<SqlException>(() => data.ExecuteNonQuery("insert into Lesson (L_id) values (40)"));
+        Assert.Equal(ConnectionState.Closed, data.Sql_Command.Connection.State);
     }
 }

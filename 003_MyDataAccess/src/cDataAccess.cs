@@ -57,9 +57,15 @@ namespace MyDataAccess
 
             // Gives null when the query returns no rows, and DBNull.Value when the first cell
             // holds SQL NULL.
-            object result = this.Sql_Command.ExecuteScalar();
-
-            con.Close();
+            object result;
+            try
+            {
+                result = this.Sql_Command.ExecuteScalar();
+            }
+            finally
+            {
+                con.Close();
+            }
             return result;
         }
 
@@ -125,10 +131,15 @@ namespace MyDataAccess
             con.Open();
 
             // .3 Run the SQL-command
-            this.Sql_Command.ExecuteNonQuery();
-
+            try
+            {
+                this.Sql_Command.ExecuteNonQuery();
+            }
             // 4. Close the connection
-            con.Close();
+            finally
+            {
+                con.Close();
+            }
         }
 
         // returns a boolean, and is a insert/update/create statement; opens and closes its own connection
@@ -158,9 +169,15 @@ namespace MyDataAccess
             }
 
             // Errors raised by the statement itself are not caught here, so they reach the caller
-            // as exceptions instead of false.
-            Sql_Command.ExecuteNonQuery();
-            con.Close();
+            // as exceptions instead of false; the connection is closed either way.
+            try
+            {
+                Sql_Command.ExecuteNonQuery();
+            }
+            finally
+            {
+                con.Close();
+            }
             // True means the connection opened and the statement ran; it says nothing about how
             // many rows were affected.
             return true;
