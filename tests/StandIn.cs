@@ -15,7 +15,7 @@ public class StandIn : IDisposable
 
     public StandIn()
     {
-        server = Process.Start(new ProcessStartInfo("dotnet", $"\"{Root}stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll\" 1433 \"{database}\" \"{Root}001_Amozeshgah/Amozeshgah.sql\"")
+        server = Process.Start(new ProcessStartInfo("dotnet", $"\"{Root}stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll\" 1433 \"{database}\" \"{Root}Amozeshgah/Amozeshgah.sql\"")
             { UseShellExecute = false, RedirectStandardOutput = true });
         if (server.StandardOutput.ReadLine() == null)
             throw new InvalidOperationException("the stand-in did not start: is port 1433 taken?");
@@ -31,7 +31,7 @@ public class StandIn : IDisposable
 
     public static (int, string, string) Amozeshgah(params string[] args)
     {
-        var start = new ProcessStartInfo("mono", $"\"{Root}001_Amozeshgah/bin/Debug/net48/Amozeshgah.exe\" \"{string.Join("\" \"", args)}\"")
+        var start = new ProcessStartInfo("mono", $"\"{Root}Amozeshgah/bin/Debug/net48/Amozeshgah.exe\" \"{string.Join("\" \"", args)}\"")
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, StandardOutputEncoding = Encoding.UTF8 };
         start.EnvironmentVariables["LANG"] = "C.UTF-8";
         Process run = Process.Start(start);
