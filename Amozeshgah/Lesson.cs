@@ -45,9 +45,8 @@ namespace Amozeshgah
 
         public void GetOne()
         {
-            DataTable tbl = new DataTable();
             da.connect();
-            tbl = da.select("select * from  Lesson  where L_id=" + this.ID);
+            DataTable tbl = da.select("select * from  Lesson  where L_id=" + this.ID);
             da.Disconnect();
             // Throws when no row has this ID.
             this.Title = tbl.Rows[0]["L_ttile"].ToString();

@@ -46,9 +46,8 @@ namespace MyDataAccess
         {
             // the connection object
 
-            string ConnectionString = this.ConnectionString;
             // A new connection is made on every call; the command is pointed at it before opening.
-            SqlConnection con = new SqlConnection(ConnectionString);
+            SqlConnection con = new SqlConnection(this.ConnectionString);
 
             this.Sql_Command.CommandText = command;
             this.Sql_Command.Connection = con;
@@ -148,8 +147,7 @@ namespace MyDataAccess
 
             // the connection object
 
-            string ConnectionString = this.ConnectionString;
-            System.Data.SqlClient.SqlConnection con = new SqlConnection(ConnectionString);
+            System.Data.SqlClient.SqlConnection con = new SqlConnection(this.ConnectionString);
 
             // using "this" in front of an object or a variable, because of the very special scope of a class
             //  while inside a specified class
