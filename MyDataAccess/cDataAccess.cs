@@ -56,16 +56,14 @@ namespace MyDataAccess
 
             // Gives null when the query returns no rows, and DBNull.Value when the first cell
             // holds SQL NULL.
-            object result;
             try
             {
-                result = this.Sql_Command.ExecuteScalar();
+                return this.Sql_Command.ExecuteScalar();
             }
             finally
             {
                 con.Close();
             }
-            return result;
         }
 
 
